@@ -5,7 +5,7 @@ cd "$(dirname "$0")/.."
 dotnet build src -nologo -v q || exit 1
 passed=0 failed=0
 check() { # check NAME INPUT EXPECTED
-  out=$(printf -- "$2" | timeout 60 script -qec "dotnet src/bin/Debug/net10.0/Prj_NumerosIguais.dll" /dev/null 2>&1)
+  out=$(printf -- "$2" | timeout 60 script -qec "dotnet run --project src --no-build" /dev/null 2>&1)
   if grep -q "$3" <<<"$out"; then passed=$((passed + 1)); else failed=$((failed + 1)); echo "FAIL $1: $out"; fi
 }
 check equal '7\r7.0\rx' 'Eles são idênticos'
